@@ -1,0 +1,33 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class RotateY : MonoBehaviour
+{
+    public RotateY()
+    {
+    }
+
+    public virtual void Start()
+    {
+    }
+
+    public virtual void Update()
+    {
+        // deltaTime makes this one degree per second; at 60 fps, about 0.017 per frame.
+        var newY = transform.rotation.eulerAngles.y + 1*Time.deltaTime;
+        var rotation = transform.rotation;
+        var euler = rotation.eulerAngles;
+        float assignedY;
+        euler.y = assignedY = newY;
+        var newEuler = euler;
+        rotation.eulerAngles = newEuler;
+        var newRotation = rotation;
+        // Quaternion is a struct, so edits apply only once written back.
+        transform.rotation = newRotation;
+    }
+
+    public virtual void Main()
+    {
+    }
+}
