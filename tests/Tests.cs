@@ -58,6 +58,7 @@ public class Tests
 
     [Theory]
     [InlineData(10, 190, 9)]
+    [InlineData(3, 10, 0)]
     public void GotoEndOfScrollShowsLastRows(int count, float y, int row)
     {
         Start(count);

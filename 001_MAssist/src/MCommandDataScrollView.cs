@@ -19,11 +19,10 @@ namespace MAssist
 
         protected override void SetScrollViewPosition()
         {
-            var positionY = itemList.Count * itemHeight - _scrollViewHeight;
+            var positionY = Mathf.Max(0, itemList.Count * itemHeight - _scrollViewHeight);
 
-            // The y offset is clamped only when the content is taller than the view.
-            if (positionY > 0 &&
-                _logScrollViewPosition.y > positionY)
+            // The y offset never passes the end of the content, nor the top when the content fits in the view.
+            if (_logScrollViewPosition.y > positionY)
             {
                 _logScrollViewPosition.y = positionY;
             }
