@@ -18,13 +18,10 @@ public class RotateY : MonoBehaviour
         var newY = transform.rotation.eulerAngles.y + 1*Time.deltaTime;
         var rotation = transform.rotation;
         var euler = rotation.eulerAngles;
-        float assignedY;
-        euler.y = assignedY = newY;
-        var newEuler = euler;
-        rotation.eulerAngles = newEuler;
-        var newRotation = rotation;
+        euler.y = newY;
+        rotation.eulerAngles = euler;
         // Quaternion is a struct, so edits apply only once written back.
-        transform.rotation = newRotation;
+        transform.rotation = rotation;
     }
 
     public virtual void Main()
